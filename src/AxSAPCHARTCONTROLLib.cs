@@ -456,9 +456,8 @@ namespace AxSAPCHARTCONTROLLib
                 {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Image", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                // GetPictureFromIPicture turns the control's picture object into a .NET Image, and
-                // the result is cast to Image.
-                return ((System.Drawing.Image)(System.Windows.Forms.AxHost.GetPictureFromIPicture(this.ocx.Image)));
+                // GetPictureFromIPicture turns the control's picture object into a .NET Image.
+                return System.Windows.Forms.AxHost.GetPictureFromIPicture(this.ocx.Image);
             }
             set
             {
